@@ -7,29 +7,6 @@ namespace SunscapeConfig
 	public partial class Config : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// The order in the constructor matters: the path and orientation must be set before
-		/// ReadSettings builds its paths from them. Controls can only be filled from the values it
-		/// has read once it has finished.
-		/// </summary>
-		public Config()
-		{
-			//
-			// Required for Windows Form Designer support
-			//
-			InitializeComponent();
-			// basePath is the directory of the running assembly, so Sunscape.xml is expected to
-			// sit beside the executable. Both loading and saving join it with a backslash, and no
-			// other location is searched.
-			basePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-			// Picks which orientation subtree is read and written. It has to be assigned before
-			// ReadSettings, which runs next.
-			screenOrientation = "portrait";
-			ReadSettings();
-			// Runs after ReadSettings so the controls show the values just loaded from the file.
-			SetDisplaySettings();
-		}
-
-		/// <summary>
 		/// Copies the user's choices back into Sunscape.xml. The existing file is loaded and only
 		/// the listed nodes are overwritten, so any other element or attribute in the file is kept
 		/// as it was. Every XPath below must already exist in the file. If one is missing,
@@ -40,7 +17,7 @@ namespace SunscapeConfig
 		private void WriteSettings()
 		{
 			XmlDocument sunscapeXML = new XmlDocument();
-			sunscapeXML.Load(basePath + "\\Sunscape.xml");
+			sunscapeXML.Load(basePath + "/Sunscape.xml");
 			
 			// The fields written below are read only after this call returns, so whatever it
 			// assigns is what gets saved. Moving it below any of the writes would store the values
@@ -337,7 +314,7 @@ namespace SunscapeConfig
 			
 			// Saves over the same file that was loaded, so nothing is written until every node has
 			// been set. A failure before this line leaves the previous settings intact.
-			sunscapeXML.Save(basePath + "\\Sunscape.xml");
+			sunscapeXML.Save(basePath + "/Sunscape.xml");
 		}
 	}
 }

@@ -11,6 +11,59 @@ namespace SunscapeConfig
     public partial class Config : Form
     {
         /// <summary>
+        /// The settings, as text, filled by ReadSettings and GetDisplaySettings and read by
+        /// WriteSettings, SetDisplaySettings and SunscapePreview. basePath is the folder that holds
+        /// Sunscape.xml, and screenOrientation names the subtree ("portrait" or "landscape") that
+        /// is read and written.
+        /// </summary>
+        public static string basePath, screenOrientation;
+        public static string idleSpan, idleThreshold, lockOnWakeUp, lockOnIdle;
+        public static string resolutionX, resolutionY, quitOnAnswer, doScreenOff, screenOffDelay;
+        public static string sleepWeather, sleepOffice, sleepClock, barUpdateSleep;
+        public static string pressurePoint, answerPressurePoint, rejectPressurePoint, screenPressureIncrement,
+            keyPressureIncrement, pressureDecrement, enableDPAD, sliderAnswer;
+        public static string pp1X, pp2X, pp3X, pp4X, pp5X, pp6X, pp7X, pp8X, pp9X, pp10X;
+        public static string pp1Y, pp2Y, pp3Y, pp4Y, pp5Y, pp6Y, pp7Y, pp8Y, pp9Y, pp10Y;
+        public static string pp1Width, pp2Width, pp3Width, pp4Width, pp5Width, pp6Width, pp7Width, pp8Width, pp9Width, pp10Width;
+        public static string pp1Height, pp2Height, pp3Height, pp4Height, pp5Height, pp6Height, pp7Height, pp8Height, pp9Height, pp10Height;
+        public static string doClock, timeFormat, timeFontFamily, timeFontSize, timeFontColor, timePosX, timePosY,
+            clockShadow, clockShadowColor, clockShadowOffX, clockShadowOffY;
+        public static string doAlarm, alarmFormat, alarmFontFamily, alarmFontSize, alarmFontColor, alarmPosX, alarmPosY,
+            alarmShadow, alarmShadowColor, alarmShadowOffX, alarmShadowOffY;
+        public static string doDate, dateFormat, dateFontFamily, dateFontSize, dateFontColor, datePosX, datePosY,
+            dateShadow, dateShadowColor, dateShadowOffX, dateShadowOffY;
+        public static string doAppointment, appointmentFormat, appointmentFontFamily, appointmentFontSize, appointmentFontColor,
+            appointmentPosX, appointmentPosY, appointmentShadow, appointmentShadowColor, appointmentShadowOffX, appointmentShadowOffY;
+        public static string doPhone, phoneFormat, phoneFontFamily, phoneFontSize, phoneFontColor, phonePosX, phonePosY,
+            phoneShadow, phoneShadowColor, phoneShadowOffX, phoneShadowOffY;
+        public static string doWeather, weatherLocation, weatherStandard, weatherFontFamily, weatherFontSize, weatherFontColor,
+            weatherOffX, weatherOffY, weatherWidth, weatherHeight, weatherPosX, weatherPosY;
+        public static string doSignal, signalPosX, signalPosY, signalWidth, signalHeight, signalFontFamily, signalFontSize,
+            signalFontColor, signalOffX, signalOffY;
+        public static string doBattery, batteryPosX, batteryPosY, batteryWidth, batteryHeight, batteryFontFamily, batteryFontSize,
+            batteryFontColor, batteryOffX, batteryOffY;
+        public static string doTasks, tasksFontFamily, tasksFontSize, tasksFontColor, tasksOffX, tasksOffY, tasksWidth,
+            tasksHeight, tasksPosX, tasksPosY;
+        public static string doEmail, emailFontFamily, emailFontSize, emailFontColor, emailOffX, emailOffY, emailWidth,
+            emailHeight, emailPosX, emailPosY;
+        public static string doMess, messFontFamily, messFontSize, messFontColor, messOffX, messOffY, messWidth,
+            messHeight, messPosX, messPosY;
+        public static string doCalls, callsFontFamily, callsFontSize, callsFontColor, callsOffX, callsOffY, callsWidth,
+            callsHeight, callsPosX, callsPosY;
+        public static string doVolume, volumeFontFamily, volumeFontSize, volumeFontColor, volumeOffX, volumeOffY, volumeWidth,
+            volumeHeight, volumePosX, volumePosY;
+        public static string phoneUnknownTitle, phoneUnknownName, phoneUnknownFirstname, phoneUnknownNumber,
+            phoneUnknownMiddlename, phoneUnknownNick;
+        public static string doHumanTime, i8n_tomorrow, i8n_today, doSunscapeEffect;
+        /// <summary>
+        /// The day and month names, in the order of the Locale tab's combos. ReadSettings keeps a
+        /// slot's text when its day_N or month_N is missing from the file.
+        /// </summary>
+        public static string[] i8n_daysOfWeek = { "Sunday", "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday" };
+        public static string[] i8n_months = { "January", "February", "March", "April", "May", "June", "July", "August",
+            "September", "October", "November", "December" };
+
+        /// <summary>
         /// The method reads the whole settings file in one pass and assigns static fields, so it
         /// affects every Config instance at once. It does not validate or convert anything. It only
         /// copies element text, and it relies on the file having the full expected element tree for
@@ -22,10 +75,10 @@ namespace SunscapeConfig
             // Setting the resolver to null stops the loader from fetching external DTDs or
             // entities that the file refers to. The document is parsed only from its own content.
             transform.XmlResolver = null;
-            // The file is read from basePath with a backslash separator. A missing file throws
+            // The file is read from basePath with a "/" separator. A missing file throws
             // FileNotFoundException and malformed XML throws XmlException. Either one leaves every
             // setting at its previous value, because nothing has been assigned yet.
-            transform.Load(basePath + "\\Sunscape.xml");
+            transform.Load(basePath + "/Sunscape.xml");
 
             // Each lookup here dereferences SelectSingleNode's result directly, so a missing
             // element throws NullReferenceException. The throw stops the method partway through.

@@ -524,6 +524,11 @@ namespace SunscapeConfig
 		/// </summary>
 		const string configPath = "config.xml";
 
+		/// <summary>
+		/// The order in the constructor matters: the path and orientation must be set before
+		/// ReadSettings builds its paths from them. Controls can only be filled from the values it
+		/// has read once it has finished.
+		/// </summary>
 		public Config()
 		{
 			//
@@ -576,6 +581,16 @@ namespace SunscapeConfig
           MessageBox.Show("No config.xml found");
       }
 			#endregion
+			// basePath is the directory of the running assembly, so Sunscape.xml is expected to
+			// sit beside the executable. Both loading and saving join it with a "/", and no
+			// other location is searched.
+			basePath = System.IO.Path.GetDirectoryName(new System.Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+			// Picks which orientation subtree is read and written. It has to be assigned before
+			// ReadSettings, which runs next.
+			screenOrientation = "portrait";
+			ReadSettings();
+			// Runs after ReadSettings so the controls show the values just loaded from the file.
+			SetDisplaySettings();
 		}
 
     /// <summary>

@@ -30,6 +30,15 @@ namespace SunscapeConfig {
 	       [DllImport("coredll.dll")]
 	       private static extern bool EnableWindow(
 	       IntPtr hwnd, bool enabled);
+	       private enum SHFS : uint
+	       {
+	           SHFS_SHOWTASKBAR = 0x1,
+	           SHFS_HIDETASKBAR = 0x2,
+	           SHFS_SHOWSIPBUTTON = 0x4,
+	           SHFS_HIDESIPBUTTON = 0x8,
+	           SHFS_SHOWSTARTICON = 0x10,
+	           SHFS_HIDESTARTICON = 0x20
+	       }
 		   #endregion
 			#region Variables
 	       Thread stubPreview;
@@ -60,24 +69,24 @@ namespace SunscapeConfig {
 			//
 			InitializeComponent();
 			SetFullScreen(true);
-			basePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+			basePath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 			right = Screen.PrimaryScreen.Bounds.Right;
 			bottom = Screen.PrimaryScreen.Bounds.Bottom;
 
 			Bounds = new Rectangle(0,0,right,bottom); 
 
-			batBMP[0] = new Bitmap(basePath+@"\img\bat\veryhigh.png");
-			batBMP[1] = new Bitmap(basePath+@"\img\bat\high.png");
-			batBMP[2] = new Bitmap(basePath+@"\img\bat\high.png");
-			batBMP[3] = new Bitmap(basePath+@"\img\bat\medium.png");
-			batBMP[4] = new Bitmap(basePath+@"\img\bat\low.png");
-			batBMP[5] = new Bitmap(basePath+@"\img\bat\verylow.png");
-			volBMP[0] = new Bitmap(basePath+@"\img\vol\0.png");
-			volBMP[1] = new Bitmap(basePath+@"\img\vol\1.png");
-			volBMP[2] = new Bitmap(basePath+@"\img\vol\2.png");
-			volBMP[3] = new Bitmap(basePath+@"\img\vol\3.png");
-			volBMP[4] = new Bitmap(basePath+@"\img\vol\4.png");
-			volBMP[5] = new Bitmap(basePath+@"\img\vol\5.png");
+			batBMP[0] = new Bitmap(basePath+@"/img/bat/veryhigh.png");
+			batBMP[1] = new Bitmap(basePath+@"/img/bat/high.png");
+			batBMP[2] = new Bitmap(basePath+@"/img/bat/high.png");
+			batBMP[3] = new Bitmap(basePath+@"/img/bat/medium.png");
+			batBMP[4] = new Bitmap(basePath+@"/img/bat/low.png");
+			batBMP[5] = new Bitmap(basePath+@"/img/bat/verylow.png");
+			volBMP[0] = new Bitmap(basePath+@"/img/vol/0.png");
+			volBMP[1] = new Bitmap(basePath+@"/img/vol/1.png");
+			volBMP[2] = new Bitmap(basePath+@"/img/vol/2.png");
+			volBMP[3] = new Bitmap(basePath+@"/img/vol/3.png");
+			volBMP[4] = new Bitmap(basePath+@"/img/vol/4.png");
+			volBMP[5] = new Bitmap(basePath+@"/img/vol/5.png");
 
 
 			// Landscape swaps the design resolution, so the configured X width is matched against
@@ -134,16 +143,16 @@ namespace SunscapeConfig {
 			for(int i = 0; i < 10; i++) {
 				if(Config.sliderAnswer == "true") {
 					if(i == int.Parse(Config.rejectPressurePoint)) {
-						Bitmap tmp = new Bitmap(basePath+@"\img\ppts\pp_reject.png");
+						Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp_reject.png");
 						tmp = Scale(tmp);
 						pPoints[i].Image = tmp;
 					} else if(i == int.Parse(Config.answerPressurePoint)) {
-						Bitmap tmp = new Bitmap(basePath+@"\img\ppts\pp_answer.png");
+						Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp_answer.png");
 						tmp = Scale(tmp);
 						pPoints[i].Image = tmp;
 					}
 				} else {
-					Bitmap tmp = new Bitmap(basePath+@"\img\ppts\pp"+(i+1)+".png");
+					Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp"+(i+1)+".png");
 					tmp = Scale(tmp);
 					pPoints[i].Image = tmp;
 				}
@@ -158,9 +167,9 @@ namespace SunscapeConfig {
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			if(Config.screenOrientation == "portrait") {
-				bBuffer = Scale(new Bitmap(basePath+@"\img\wallpaper.jpg")); //rotated so inverted
+				bBuffer = Scale(new Bitmap(basePath+@"/img/wallpaper.jpg")); //rotated so inverted
 			} else {
-				bBuffer = Scale(new Bitmap(basePath+@"\img\wallpaperL.jpg"));
+				bBuffer = Scale(new Bitmap(basePath+@"/img/wallpaperL.jpg"));
 			}
 
 			Graphics g = Graphics.FromImage(bBuffer);
@@ -498,7 +507,7 @@ namespace SunscapeConfig {
 		/// </summary>
 		private void DisplayTaskCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"\img\msc\tasks.png");
+			Bitmap gad = new Bitmap(basePath+@"/img/msc/tasks.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
 			g.DrawString(gadItra.ToString(), new Font(Config.tasksFontFamily, int.Parse(Config.tasksFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.tasksFontColor)), (int)(rotRatioX * int.Parse(Config.tasksOffX)), (int)(rotRatioY * int.Parse(Config.tasksOffY)));
@@ -515,7 +524,7 @@ namespace SunscapeConfig {
 
 		private void DisplayEmailCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"\img\msc\email.png");
+			Bitmap gad = new Bitmap(basePath+@"/img/msc/email.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
 			g.DrawString(gadItra.ToString(), new Font(Config.emailFontFamily, int.Parse(Config.emailFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.emailFontColor)), (int)(rotRatioX * int.Parse(Config.emailOffX)), (int)(rotRatioY * int.Parse(Config.emailOffY)));
@@ -530,7 +539,7 @@ namespace SunscapeConfig {
 
 		private void DisplayMessCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"\img\msc\mess.png");
+			Bitmap gad = new Bitmap(basePath+@"/img/msc/mess.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
 			g.DrawString(gadItra.ToString(), new Font(Config.messFontFamily, int.Parse(Config.messFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.messFontColor)), (int)(rotRatioX * int.Parse(Config.messOffX)), (int)(rotRatioY * int.Parse(Config.messOffY)));
@@ -544,7 +553,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplayMissedCalls(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"\img\msc\calls.png");
+			Bitmap gad = new Bitmap(basePath+@"/img/msc/calls.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
 			g.DrawString(gadItra.ToString(), new Font(Config.callsFontFamily, int.Parse(Config.callsFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.callsFontColor)), (int)(rotRatioX * int.Parse(Config.callsOffX)), (int)(rotRatioY * int.Parse(Config.callsOffY)));
@@ -558,7 +567,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplayWeatherTemp(object sender, PaintEventArgs e) {
 
-		  Bitmap gad = new Bitmap(basePath+@"\img\wtr\00.png");
+		  Bitmap gad = new Bitmap(basePath+@"/img/wtr/00.png");
 		  gad = Scale(gad);
 		  Graphics g = Graphics.FromImage(gad);
 		  g.DrawString(gadItra.ToString(), new Font(Config.weatherFontFamily, int.Parse(Config.weatherFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.weatherFontColor)), (int)(rotRatioX * int.Parse(Config.weatherOffX)), (int)(rotRatioY * int.Parse(Config.weatherOffY)));
@@ -603,7 +612,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplaySignal(object sender, PaintEventArgs e) {
 
-		  Bitmap gad = new Bitmap(basePath+@"\img\msc\signal.png");
+		  Bitmap gad = new Bitmap(basePath+@"/img/msc/signal.png");
 		  gad = Scale(gad);
 		  Graphics g = Graphics.FromImage(gad);
 		  g.DrawString(gadItra.ToString(), new Font(Config.signalFontFamily, int.Parse(Config.signalFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.signalFontColor)), (int)(rotRatioX * int.Parse(Config.signalOffX)), (int)(rotRatioY * int.Parse(Config.signalOffY)));

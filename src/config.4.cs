@@ -599,6 +599,48 @@ namespace SunscapeConfig
 			}
 		}
 
+// Locale.
+		/// <summary>
+		/// Shows the translation of the picked day.
+		/// </summary>
+		private void WeekDaySelectChanged(object sender, EventArgs e)
+		{
+			box_daysOfWeekLocale.Text = i8n_daysOfWeek[box_daysOfWeek.SelectedIndex];
+		}
+
+		/// <summary>
+		/// Stores the edited text as the picked day's translation. With no day picked, no
+		/// translation changes.
+		/// </summary>
+		private void WeekLocaleChanged(object sender, EventArgs e)
+		{
+			if(box_daysOfWeek.SelectedIndex >= 0)
+				i8n_daysOfWeek[box_daysOfWeek.SelectedIndex] = box_daysOfWeekLocale.Text;
+		}
+
+		/// <summary>
+		/// Shows the translation of the picked month.
+		/// </summary>
+		private void MonthsSelectChanged(object sender, EventArgs e)
+		{
+			box_monthsLocale.Text = i8n_months[box_months.SelectedIndex];
+		}
+
+		/// <summary>
+		/// Stores the edited text as the picked month's translation. With no month picked, no
+		/// translation changes.
+		/// </summary>
+		private void MonthLocaleChanged(object sender, EventArgs e)
+		{
+			if(box_months.SelectedIndex >= 0)
+				i8n_months[box_months.SelectedIndex] = box_monthsLocale.Text;
+		}
+
+		/// <summary>
+		/// The tab control's full height, saved by ScaleTabControl while the keyboard is open.
+		/// </summary>
+		private int visibleSize;
+
 		/// <summary>
 		/// Shrinks the tab control while the on-screen keyboard is open and gives back its height
 		/// when the keyboard closes. For example, a height of 268 with an 80-pixel keyboard becomes
