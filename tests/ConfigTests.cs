@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Microsoft.WindowsCE.Forms;
 using Xunit;
 
@@ -115,6 +116,40 @@ namespace SunscapeConfig.Tests
 				Assert.Equal("Lundi", Saved("/Sunscape/i8n/week/day_2"));
 				Assert.Equal("Tuesday", Saved("/Sunscape/i8n/week/day_3"));
 				Assert.Equal("Decembre", Saved("/Sunscape/i8n/month/month_12"));
+			});
+		}
+
+		[Fact]
+		public void ReadingKeepsADayThatTheFileLacks()
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.Load(SettingsFile);
+			XmlNode day = doc.SelectSingleNode("/Sunscape/i8n/week/day_3");
+			day.ParentNode.RemoveChild(day);
+			doc.Save(SettingsFile);
+			Config.i8n_daysOfWeek[2] = "kept";
+			Ui(() =>
+			{
+				new Config();
+				Assert.Equal("kept", Config.i8n_daysOfWeek[2]);
+				Assert.Equal("Wednesday", Config.i8n_daysOfWeek[3]);
+			});
+		}
+
+		[Fact]
+		public void SaveWritesNothingWhenTheFileLacksANode()
+		{
+			Ui(() =>
+			{
+				Config config = new Config();
+				XmlDocument doc = new XmlDocument();
+				doc.Load(SettingsFile);
+				XmlNode effect = doc.SelectSingleNode("/Sunscape/doSunscapeEffect");
+				effect.ParentNode.RemoveChild(effect);
+				doc.Save(SettingsFile);
+				Field<TextBox>(config, "box_timeFontSize").Text = "31";
+				Assert.Throws<NullReferenceException>(() => Click(config, "Save"));
+				Assert.Equal("20", Saved("/Sunscape/clock/portrait/fontsize"));
 			});
 		}
 
