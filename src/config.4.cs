@@ -601,11 +601,12 @@ namespace SunscapeConfig
 
 // Locale.
 		/// <summary>
-		/// Shows the translation of the picked day.
+		/// Shows the translation of the picked day. With none picked, the box is left as it is.
 		/// </summary>
 		private void WeekDaySelectChanged(object sender, EventArgs e)
 		{
-			box_daysOfWeekLocale.Text = i8n_daysOfWeek[box_daysOfWeek.SelectedIndex];
+			if(box_daysOfWeek.SelectedIndex >= 0)
+				box_daysOfWeekLocale.Text = i8n_daysOfWeek[box_daysOfWeek.SelectedIndex];
 		}
 
 		/// <summary>
@@ -619,11 +620,12 @@ namespace SunscapeConfig
 		}
 
 		/// <summary>
-		/// Shows the translation of the picked month.
+		/// Shows the translation of the picked month. With none picked, the box is left as it is.
 		/// </summary>
 		private void MonthsSelectChanged(object sender, EventArgs e)
 		{
-			box_monthsLocale.Text = i8n_months[box_months.SelectedIndex];
+			if(box_months.SelectedIndex >= 0)
+				box_monthsLocale.Text = i8n_months[box_months.SelectedIndex];
 		}
 
 		/// <summary>
