@@ -519,8 +519,8 @@ namespace SunscapeConfig
 		private bool firstLoad = true;
 
 		/// <summary>
-		/// Loaded in the constructor; the same relative name should be used wherever the file is
-		/// written back so both refer to the same file.
+		/// Loaded in the constructor from basePath; the same name should be joined to basePath
+		/// wherever the file is written back so both refer to the same file.
 		/// </summary>
 		const string configPath = "config.xml";
 
@@ -535,17 +535,20 @@ namespace SunscapeConfig
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// basePath is the directory of the running assembly, so config.xml and Sunscape.xml are
+			// expected to sit beside the executable. Both files are joined to it with a "/", and no
+			// other location is searched.
+			basePath = System.IO.Path.GetDirectoryName(new System.Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 
 			#region read config
-			// The path is relative, so which file is found depends on how the platform resolves a
-			// relative name for this process. When the file is absent, every field keeps its
-			// designer default, which for most boxes is empty.
-			if (File.Exists(configPath))
+			// When the file is absent, every field keeps its designer default, which for most boxes
+			// is empty.
+			if (File.Exists(basePath + "/" + configPath))
       {
           // The whole document is read in one forward pass. Each read* helper takes over the same
           // reader and hands it back positioned after the element it consumed, so the order of
           // sections in the file does not matter.
-          XmlTextReader reader = new XmlTextReader(configPath);
+          XmlTextReader reader = new XmlTextReader(basePath + "/" + configPath);
           // Clearing the resolver stops the reader from fetching external DTDs or entities named
           // in the file, so loading never reaches outside the local file.
           reader.XmlResolver = null;
@@ -553,38 +556,40 @@ namespace SunscapeConfig
           // Only the top-level "settings" and "pages" elements are dispatched. Any other element
           // is skipped by name, but its children are still visited by this same loop, so a child
           // named "settings" or "pages" inside it would be dispatched too.
-          while (reader.Read())
+          try
           {
-              switch (reader.NodeType)
+              while (reader.Read())
               {
-                  case XmlNodeType.Element:
-                  switch (reader.Name)
+                  switch (reader.NodeType)
                   {
-                      case "settings":
-                      readSettings(reader);
-                      break;
-                      case "pages":
-                      readPages(reader);
-                      break;
-                      default:
+                      case XmlNodeType.Element:
+                      switch (reader.Name)
+                      {
+                          case "settings":
+                          readSettings(reader);
+                          break;
+                          case "pages":
+                          readPages(reader);
+                          break;
+                          default:
+                          break;
+                      }
                       break;
                   }
-                  break;
               }
           }
-          // Reached only if parsing finishes without throwing. Malformed XML raises an
-          // XmlException out of the constructor.
-          reader.Close();
+          finally
+          {
+              // Malformed XML raises an XmlException out of the constructor; the file is closed
+              // either way.
+              reader.Close();
+          }
       }
       else 
       {
           MessageBox.Show("No config.xml found");
       }
 			#endregion
-			// basePath is the directory of the running assembly, so Sunscape.xml is expected to
-			// sit beside the executable. Both loading and saving join it with a "/", and no
-			// other location is searched.
-			basePath = System.IO.Path.GetDirectoryName(new System.Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 			// Picks which orientation subtree is read and written. It has to be assigned before
 			// ReadSettings, which runs next.
 			screenOrientation = "portrait";
@@ -609,9 +614,9 @@ namespace SunscapeConfig
             {
                 if (reader.Name == "t" && reader.GetAttribute("language") == CultureInfo.CurrentCulture.Name)
                 {
-                    // ReadContentAsInt throws if the text is not a valid integer, for example
-                    // "12a" or an empty element. The exception is not caught here.
-                    return reader.ReadContentAsInt();
+                    // ReadElementContentAsInt throws if the text is not a valid integer, for
+                    // example "12a" or an empty element. The exception is not caught here.
+                    return reader.ReadElementContentAsInt();
                 }
             }
         }
@@ -674,9 +679,7 @@ namespace SunscapeConfig
 							box_resolutionX.Text = reader.GetAttribute("width");
 							box_resolutionY.Text = reader.GetAttribute("height");
 						break;
-						// "files", "humanTime" and "sunscapeEffect" are recognised but loaded into
-						// nothing. The Human time and Sunscape effect combos therefore start empty
-						// even when the file sets them.
+						// "files" is recognised but loaded into nothing.
 						case "files":
 						break;
 						case "sleeps":
@@ -694,8 +697,10 @@ namespace SunscapeConfig
 							box_quitOnAnswer.Text = reader.ReadString();
 						break;
 						case "humanTime":
+							box_doHumanTime.Text = reader.ReadString();
 						break;
 						case "sunscapeEffect":
+							box_doSunscapeEffect.Text = reader.ReadString();
 						break;
 					}
 					break;
@@ -737,9 +742,8 @@ namespace SunscapeConfig
 							readHomePage(reader);
 						break;
 						// "background" and "alarm" are skipped by name only. Their children are
-						// still seen by this loop, so a child element that itself closes with an
-						// end tag ends readPages early. The Alarms tab is therefore never filled
-						// from the file.
+						// still seen by this loop, which passes over their end tags. The Alarms
+						// tab is therefore never filled from the file.
 						case "background":
 						break;
 						case "battery":
@@ -783,7 +787,9 @@ namespace SunscapeConfig
 					}
 					break;
 					case XmlNodeType.EndElement:
-					return;
+					if (reader.Name == "pages")
+						return;
+					break;
 					default:
 					break;
 				}
@@ -1278,9 +1284,8 @@ namespace SunscapeConfig
 			}
 		}
 		/// <summary>
-		/// Consumes the "home" page without loading anything. Child elements are passed over, but a
-		/// child with its own end tag ends this method at that tag. The rest of the page is then
-		/// seen by readPages, and "&lt;/page&gt;" ends readPages early.
+		/// Consumes the "home" page without loading anything. Child elements and their end tags
+		/// are passed over until "&lt;/page&gt;".
 		/// </summary>
 		private void readHomePage(XmlTextReader reader)
 		{
@@ -1291,7 +1296,9 @@ namespace SunscapeConfig
 					case XmlNodeType.Element:
 					break;
 					case XmlNodeType.EndElement:
-					return;
+					if (reader.Name == "page")
+						return;
+					break;
 					default:
 					break;
 				}

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,27 +26,29 @@ namespace SunscapeConfig.Tests
 		}
 
 		[Fact]
+		public void StartReadsTheWholeConfigXmlBesideTheExe()
+		{
+			File.WriteAllText(ConfigFile, "<config><settings><humanTime>true</humanTime><sunscapeEffect>false</sunscapeEffect>" +
+				"<quitOnAnswer tag=\"quit\">false</quitOnAnswer></settings><pages><alarm><format>h:m</format></alarm>" +
+				"<page name=\"home\"><note>x</note></page><phone><overlay tag=\"phone\">true</overlay></phone></pages></config>");
+			Environment.CurrentDirectory = Path.GetDirectoryName(ExeFolder);
+			Ui(() =>
+			{
+				Config config = null;
+				Assert.Null(Shown(null, () => config = new Config()));
+				Assert.Equal("quit", Field<PictureBox>(config, "h_quitOnAnswer").Tag);
+				Assert.Equal("phone", Field<PictureBox>(config, "h_phone").Tag);
+			});
+		}
+
+		[Fact]
 		public void HelpIconShowsItsText()
 		{
 			Ui(() =>
 			{
 				Config config = new Config();
 				config.Show();
-				string shown = null;
-				Timer closer = new Timer { Interval = 100 };
-				closer.Tick += (s, e) =>
-				{
-					Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != config);
-					if (box != null)
-					{
-						shown = box.Text;
-						box.Close();
-					}
-				};
-				closer.Start();
-				Raise(Field<PictureBox>(config, "h_idleSpan"), "OnClick", EventArgs.Empty);
-				closer.Stop();
-				Assert.Equal("Idle Time Span", shown);
+				Assert.Equal("Idle Time Span", Shown(config, () => Raise(Field<PictureBox>(config, "h_idleSpan"), "OnClick", EventArgs.Empty)));
 			});
 		}
 
