@@ -162,10 +162,11 @@ namespace SunscapeConfig {
 		/// <summary>
 		/// The wallpaper is reloaded and rescaled on every paint, and the sample texts are drawn
 		/// onto that copy. The copy stays in bBuffer, because the gauge handlers cut their
-		/// backgrounds out of it.
+		/// backgrounds out of it, until the next paint replaces it.
 		/// </summary>
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			if(bBuffer != null) bBuffer.Dispose();
 			if(Config.screenOrientation == "portrait") {
 				bBuffer = Scale(new Bitmap(basePath+@"/img/wallpaper.jpg")); //rotated so inverted
 			} else {
@@ -250,52 +251,74 @@ namespace SunscapeConfig {
 			// A position of "centered" replaces the X coordinate with horizontal centering on the
 			// screen, while Y still comes from the config. For example, right=240 and a measured
 			// width of 100 give x = 70. Shadow offsets are added unscaled, in screen pixels.
+			Font timeFont = new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold);
+			SolidBrush timeBrush = new SolidBrush(HexStringToColor(Config.timeFontColor));
 			if(Config.timePosX != "centered") {
 				// The shadow is drawn first so that the main text lands on top of it.
 				if(Config.clockShadow == "true") {
-					g.DrawString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.clockShadowColor)), (int)(rotRatioX * int.Parse(Config.timePosX)) + int.Parse(Config.clockShadowOffX), (int)(rotRatioY * int.Parse(Config.timePosY)) + int.Parse(Config.clockShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.clockShadowColor));
+					g.DrawString(clockfinalString, timeFont, shadowBrush, (int)(rotRatioX * int.Parse(Config.timePosX)) + int.Parse(Config.clockShadowOffX), (int)(rotRatioY * int.Parse(Config.timePosY)) + int.Parse(Config.clockShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.timeFontColor)), (int)(rotRatioX * int.Parse(Config.timePosX)), (int)(rotRatioY * int.Parse(Config.timePosY)));
+				g.DrawString(clockfinalString, timeFont, timeBrush, (int)(rotRatioX * int.Parse(Config.timePosX)), (int)(rotRatioY * int.Parse(Config.timePosY)));
 			} else {
 				
 				if(Config.clockShadow == "true") {
-					g.DrawString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.clockShadowColor)), (right - (int)g.MeasureString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold)).Width)/2 + int.Parse(Config.clockShadowOffX), (int)(rotRatioY * int.Parse(Config.timePosY)) + int.Parse(Config.clockShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.clockShadowColor));
+					g.DrawString(clockfinalString, timeFont, shadowBrush, (right - (int)g.MeasureString(clockfinalString, timeFont).Width)/2 + int.Parse(Config.clockShadowOffX), (int)(rotRatioY * int.Parse(Config.timePosY)) + int.Parse(Config.clockShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.timeFontColor)), (right - (int)g.MeasureString(clockfinalString, new Font(Config.timeFontFamily, int.Parse(Config.timeFontSize), FontStyle.Bold)).Width)/2, (int)(rotRatioY * int.Parse(Config.timePosY)));
+				g.DrawString(clockfinalString, timeFont, timeBrush, (right - (int)g.MeasureString(clockfinalString, timeFont).Width)/2, (int)(rotRatioY * int.Parse(Config.timePosY)));
 			
 			}
 
+			Font alarmFont = new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold);
+			SolidBrush alarmBrush = new SolidBrush(HexStringToColor(Config.alarmFontColor));
 			if(Config.alarmPosX != "centered") {
 				if(Config.alarmShadow == "true") {
-					g.DrawString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.alarmShadowColor)), (int)(rotRatioX * int.Parse(Config.alarmPosX)) + int.Parse(Config.alarmShadowOffX), (int)(rotRatioY * int.Parse(Config.alarmPosY)) + int.Parse(Config.alarmShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.alarmShadowColor));
+					g.DrawString(alarmfinalString, alarmFont, shadowBrush, (int)(rotRatioX * int.Parse(Config.alarmPosX)) + int.Parse(Config.alarmShadowOffX), (int)(rotRatioY * int.Parse(Config.alarmPosY)) + int.Parse(Config.alarmShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.alarmFontColor)), (int)(rotRatioX * int.Parse(Config.alarmPosX)), (int)(rotRatioY * int.Parse(Config.alarmPosY)));
+				g.DrawString(alarmfinalString, alarmFont, alarmBrush, (int)(rotRatioX * int.Parse(Config.alarmPosX)), (int)(rotRatioY * int.Parse(Config.alarmPosY)));
 			} else {
 				
 				if(Config.alarmShadow == "true") {
-					g.DrawString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.alarmShadowColor)), (right - (int)g.MeasureString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold)).Width)/2 + int.Parse(Config.alarmShadowOffX), (int)(rotRatioY * int.Parse(Config.alarmPosY)) + int.Parse(Config.alarmShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.alarmShadowColor));
+					g.DrawString(alarmfinalString, alarmFont, shadowBrush, (right - (int)g.MeasureString(alarmfinalString, alarmFont).Width)/2 + int.Parse(Config.alarmShadowOffX), (int)(rotRatioY * int.Parse(Config.alarmPosY)) + int.Parse(Config.alarmShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.alarmFontColor)), (right - (int)g.MeasureString(alarmfinalString, new Font(Config.alarmFontFamily, int.Parse(Config.alarmFontSize), FontStyle.Bold)).Width)/2, (int)(rotRatioY * int.Parse(Config.alarmPosY)));
+				g.DrawString(alarmfinalString, alarmFont, alarmBrush, (right - (int)g.MeasureString(alarmfinalString, alarmFont).Width)/2, (int)(rotRatioY * int.Parse(Config.alarmPosY)));
 			
 			}
+			Font dateFont = new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold);
+			SolidBrush dateBrush = new SolidBrush(HexStringToColor(Config.dateFontColor));
 			if(Config.datePosX != "centered") {
 				if(Config.dateShadow == "true") {
-					g.DrawString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.dateShadowColor)), (int)(rotRatioX * int.Parse(Config.datePosX)) + int.Parse(Config.dateShadowOffX), (int)(rotRatioY * int.Parse(Config.datePosY)) + int.Parse(Config.dateShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.dateShadowColor));
+					g.DrawString(dtfinalString, dateFont, shadowBrush, (int)(rotRatioX * int.Parse(Config.datePosX)) + int.Parse(Config.dateShadowOffX), (int)(rotRatioY * int.Parse(Config.datePosY)) + int.Parse(Config.dateShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.dateFontColor)), (int)(rotRatioX * int.Parse(Config.datePosX)), (int)(rotRatioY * int.Parse(Config.datePosY)));
+				g.DrawString(dtfinalString, dateFont, dateBrush, (int)(rotRatioX * int.Parse(Config.datePosX)), (int)(rotRatioY * int.Parse(Config.datePosY)));
 			} else {
 				
 				if(Config.dateShadow == "true") {
-					g.DrawString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.dateShadowColor)), (right - (int)g.MeasureString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold)).Width)/2 + int.Parse(Config.dateShadowOffX), (int)(rotRatioY * int.Parse(Config.datePosY)) + int.Parse(Config.dateShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.dateShadowColor));
+					g.DrawString(dtfinalString, dateFont, shadowBrush, (right - (int)g.MeasureString(dtfinalString, dateFont).Width)/2 + int.Parse(Config.dateShadowOffX), (int)(rotRatioY * int.Parse(Config.datePosY)) + int.Parse(Config.dateShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.dateFontColor)), (right - (int)g.MeasureString(dtfinalString, new Font(Config.dateFontFamily, int.Parse(Config.dateFontSize), FontStyle.Bold)).Width)/2, (int)(rotRatioY * int.Parse(Config.datePosY)));
+				g.DrawString(dtfinalString, dateFont, dateBrush, (right - (int)g.MeasureString(dtfinalString, dateFont).Width)/2, (int)(rotRatioY * int.Parse(Config.datePosY)));
 			
 			}
+			Font appointmentFont = new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold);
+			SolidBrush appointmentBrush = new SolidBrush(HexStringToColor(Config.appointmentFontColor));
 			if(Config.appointmentPosX != "centered") {
 				if(Config.appointmentShadow == "true") {
-					g.DrawString(appfinalString, new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.appointmentShadowColor)), (int)(rotRatioX * int.Parse(Config.appointmentPosX)) + int.Parse(Config.appointmentShadowOffX), (int)(rotRatioY * int.Parse(Config.appointmentPosY)) + int.Parse(Config.appointmentShadowOffY));
+					SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.appointmentShadowColor));
+					g.DrawString(appfinalString, appointmentFont, shadowBrush, (int)(rotRatioX * int.Parse(Config.appointmentPosX)) + int.Parse(Config.appointmentShadowOffX), (int)(rotRatioY * int.Parse(Config.appointmentPosY)) + int.Parse(Config.appointmentShadowOffY));
+					shadowBrush.Dispose();
 				}
-				g.DrawString(appfinalString, new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.appointmentFontColor)), (int)(rotRatioX * int.Parse(Config.appointmentPosX)), (int)(rotRatioY * int.Parse(Config.appointmentPosY)));
+				g.DrawString(appfinalString, appointmentFont, appointmentBrush, (int)(rotRatioX * int.Parse(Config.appointmentPosX)), (int)(rotRatioY * int.Parse(Config.appointmentPosY)));
 				
 			} else {
 				
@@ -306,9 +329,11 @@ namespace SunscapeConfig {
 					int tmpPos = (int)(rotRatioY * int.Parse(Config.appointmentPosY));
 					while(counter < multipleAppointmentStrings.Length) {
 						if(Config.appointmentShadow == "true") {
-							g.DrawString(multipleAppointmentStrings[counter], new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.appointmentShadowColor)), (right - (int)g.MeasureString(multipleAppointmentStrings[counter], new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold)).Width)/2  + int.Parse(Config.appointmentShadowOffX), tmpPos + int.Parse(Config.appointmentShadowOffY));
+							SolidBrush shadowBrush = new SolidBrush(HexStringToColor(Config.appointmentShadowColor));
+							g.DrawString(multipleAppointmentStrings[counter], appointmentFont, shadowBrush, (right - (int)g.MeasureString(multipleAppointmentStrings[counter], appointmentFont).Width)/2  + int.Parse(Config.appointmentShadowOffX), tmpPos + int.Parse(Config.appointmentShadowOffY));
+							shadowBrush.Dispose();
 						}
-						g.DrawString(multipleAppointmentStrings[counter], new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.appointmentFontColor)), (right - (int)g.MeasureString(multipleAppointmentStrings[counter], new Font(Config.appointmentFontFamily, int.Parse(Config.appointmentFontSize), FontStyle.Bold)).Width)/2, tmpPos);
+						g.DrawString(multipleAppointmentStrings[counter], appointmentFont, appointmentBrush, (right - (int)g.MeasureString(multipleAppointmentStrings[counter], appointmentFont).Width)/2, tmpPos);
 						counter++;
 						tmpPos += int.Parse(Config.appointmentFontSize) + 5;
 					}
@@ -316,6 +341,10 @@ namespace SunscapeConfig {
 			}
 
 
+			timeFont.Dispose(); timeBrush.Dispose();
+			alarmFont.Dispose(); alarmBrush.Dispose();
+			dateFont.Dispose(); dateBrush.Dispose();
+			appointmentFont.Dispose(); appointmentBrush.Dispose();
 			g.Dispose();
 
 			// This single draw covers the whole client area, which is why the background paint can
@@ -442,7 +471,8 @@ namespace SunscapeConfig {
 		/// <summary>
 		/// The bitmap is scaled by the same ratios as the layout. Each side is kept at least 1
 		/// pixel, so a tiny image at a small ratio still yields a valid Bitmap. For example, 10 px
-		/// at 0.5 gives 5 px, and 1 px at 0.5 gives 1 px.
+		/// at 0.5 gives 5 px, and 1 px at 0.5 gives 1 px. The given bitmap is disposed; the
+		/// caller keeps only the scaled copy.
 		/// </summary>
 		private Bitmap Scale(Bitmap Bitmap)
 		{
@@ -451,6 +481,8 @@ namespace SunscapeConfig {
 			Bitmap tmp = new Bitmap(Width, Height);
 			Graphics g = Graphics.FromImage(tmp);
 			g.DrawImage(Bitmap, new Rectangle(0, 0, Width, Height), new Rectangle(0, 0, Bitmap.Width, Bitmap.Height), GraphicsUnit.Pixel);
+			g.Dispose();
+			Bitmap.Dispose();
 			return tmp;
 		}
 
@@ -462,6 +494,7 @@ namespace SunscapeConfig {
 			Bitmap tmp = new Bitmap(Width, Height);
 			Graphics g = Graphics.FromImage(tmp);
 			g.DrawImage(Bitmap, new Rectangle(0, 0, Width, Height), new Rectangle(0, 0, Bitmap.Width, Bitmap.Height), GraphicsUnit.Pixel);
+			g.Dispose();
 			return tmp;
 		}
 
@@ -510,8 +543,12 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(basePath+@"/img/msc/tasks.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.tasksFontFamily, int.Parse(Config.tasksFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.tasksFontColor)), (int)(rotRatioX * int.Parse(Config.tasksOffX)), (int)(rotRatioY * int.Parse(Config.tasksOffY)));
+			Font font = new Font(Config.tasksFontFamily, int.Parse(Config.tasksFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.tasksFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.tasksOffX)), (int)(rotRatioY * int.Parse(Config.tasksOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			// Every pixel that matches the top-left colour becomes transparent, including any
@@ -519,6 +556,8 @@ namespace SunscapeConfig {
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.tasksPosX)), (int)(rotRatioY * int.Parse(Config.tasksPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 
 		}
 
@@ -527,13 +566,19 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(basePath+@"/img/msc/email.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.emailFontFamily, int.Parse(Config.emailFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.emailFontColor)), (int)(rotRatioX * int.Parse(Config.emailOffX)), (int)(rotRatioY * int.Parse(Config.emailOffY)));
+			Font font = new Font(Config.emailFontFamily, int.Parse(Config.emailFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.emailFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.emailOffX)), (int)(rotRatioY * int.Parse(Config.emailOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.emailPosX)), (int)(rotRatioY * int.Parse(Config.emailPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 
 		}
 
@@ -542,13 +587,19 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(basePath+@"/img/msc/mess.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.messFontFamily, int.Parse(Config.messFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.messFontColor)), (int)(rotRatioX * int.Parse(Config.messOffX)), (int)(rotRatioY * int.Parse(Config.messOffY)));
+			Font font = new Font(Config.messFontFamily, int.Parse(Config.messFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.messFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.messOffX)), (int)(rotRatioY * int.Parse(Config.messOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.messPosX)), (int)(rotRatioY * int.Parse(Config.messPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 
 		}
 		private void DisplayMissedCalls(object sender, PaintEventArgs e) {
@@ -556,13 +607,19 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(basePath+@"/img/msc/calls.png");
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.callsFontFamily, int.Parse(Config.callsFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.callsFontColor)), (int)(rotRatioX * int.Parse(Config.callsOffX)), (int)(rotRatioY * int.Parse(Config.callsOffY)));
+			Font font = new Font(Config.callsFontFamily, int.Parse(Config.callsFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.callsFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.callsOffX)), (int)(rotRatioY * int.Parse(Config.callsOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.callsPosX)), (int)(rotRatioY * int.Parse(Config.callsPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 
 		}
 		private void DisplayWeatherTemp(object sender, PaintEventArgs e) {
@@ -570,13 +627,19 @@ namespace SunscapeConfig {
 		  Bitmap gad = new Bitmap(basePath+@"/img/wtr/00.png");
 		  gad = Scale(gad);
 		  Graphics g = Graphics.FromImage(gad);
-		  g.DrawString(gadItra.ToString(), new Font(Config.weatherFontFamily, int.Parse(Config.weatherFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.weatherFontColor)), (int)(rotRatioX * int.Parse(Config.weatherOffX)), (int)(rotRatioY * int.Parse(Config.weatherOffY)));
+		  Font font = new Font(Config.weatherFontFamily, int.Parse(Config.weatherFontSize), FontStyle.Bold);
+		  SolidBrush brush = new SolidBrush(HexStringToColor(Config.weatherFontColor));
+		  g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.weatherOffX)), (int)(rotRatioY * int.Parse(Config.weatherOffY)));
 		  g.Dispose();
+		  font.Dispose();
+		  brush.Dispose();
 
 		  ImageAttributes imgAtt = new ImageAttributes();
 		  imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 		  e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.weatherPosX)), (int)(rotRatioY * int.Parse(Config.weatherPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 		  e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+		  imgAtt.Dispose();
+		  gad.Dispose();
 
 		}
 		private void DisplayBatteryPercent(object sender, PaintEventArgs e) {
@@ -586,13 +649,19 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(batBMP[batItra++]);
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.batteryFontFamily, int.Parse(Config.batteryFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.batteryFontColor)), (int)(rotRatioX * int.Parse(Config.batteryOffX)), (int)(rotRatioY * int.Parse(Config.batteryOffY)));
+			Font font = new Font(Config.batteryFontFamily, int.Parse(Config.batteryFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.batteryFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.batteryOffX)), (int)(rotRatioY * int.Parse(Config.batteryOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.batteryPosX)), (int)(rotRatioY * int.Parse(Config.batteryPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 
 		}
 		private void DisplayCurrentVolume(object sender, PaintEventArgs e) {
@@ -601,13 +670,19 @@ namespace SunscapeConfig {
 			Bitmap gad = new Bitmap(volBMP[volItra++]);
 			gad = Scale(gad);
 			Graphics g = Graphics.FromImage(gad);
-			g.DrawString(gadItra.ToString(), new Font(Config.volumeFontFamily, int.Parse(Config.volumeFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.volumeFontColor)), (int)(rotRatioX * int.Parse(Config.volumeOffX)), (int)(rotRatioY * int.Parse(Config.volumeOffY)));
+			Font font = new Font(Config.volumeFontFamily, int.Parse(Config.volumeFontSize), FontStyle.Bold);
+			SolidBrush brush = new SolidBrush(HexStringToColor(Config.volumeFontColor));
+			g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.volumeOffX)), (int)(rotRatioY * int.Parse(Config.volumeOffY)));
 			g.Dispose();
+			font.Dispose();
+			brush.Dispose();
 
 			ImageAttributes imgAtt = new ImageAttributes();
 			imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 			e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.volumePosX)), (int)(rotRatioY * int.Parse(Config.volumePosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 			e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+			imgAtt.Dispose();
+			gad.Dispose();
 		
 		}
 		private void DisplaySignal(object sender, PaintEventArgs e) {
@@ -615,13 +690,19 @@ namespace SunscapeConfig {
 		  Bitmap gad = new Bitmap(basePath+@"/img/msc/signal.png");
 		  gad = Scale(gad);
 		  Graphics g = Graphics.FromImage(gad);
-		  g.DrawString(gadItra.ToString(), new Font(Config.signalFontFamily, int.Parse(Config.signalFontSize), FontStyle.Bold), new SolidBrush(HexStringToColor(Config.signalFontColor)), (int)(rotRatioX * int.Parse(Config.signalOffX)), (int)(rotRatioY * int.Parse(Config.signalOffY)));
+		  Font font = new Font(Config.signalFontFamily, int.Parse(Config.signalFontSize), FontStyle.Bold);
+		  SolidBrush brush = new SolidBrush(HexStringToColor(Config.signalFontColor));
+		  g.DrawString(gadItra.ToString(), font, brush, (int)(rotRatioX * int.Parse(Config.signalOffX)), (int)(rotRatioY * int.Parse(Config.signalOffY)));
 		  g.Dispose();
+		  font.Dispose();
+		  brush.Dispose();
 
 		  ImageAttributes imgAtt = new ImageAttributes();
 		  imgAtt.SetColorKey(gad.GetPixel(0,0), gad.GetPixel(0,0));
 		  e.Graphics.DrawImage(bBuffer, 0, 0, new Rectangle((int)(rotRatioX * int.Parse(Config.signalPosX)), (int)(rotRatioY * int.Parse(Config.signalPosY)), gad.Width, gad.Height), GraphicsUnit.Pixel);
 		  e.Graphics.DrawImage(gad, new Rectangle(0,0,gad.Width, gad.Height), 0, 0, gad.Width, gad.Height, GraphicsUnit.Pixel, imgAtt);
+		  imgAtt.Dispose();
+		  gad.Dispose();
 
 		}
 		

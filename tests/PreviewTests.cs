@@ -51,6 +51,9 @@ namespace SunscapeConfig.Tests
 				Assert.True(PumpUntil(() => markers[1].Visible));
 				Assert.True(markers[0].Visible);
 				Assert.False(markers[2].Visible);
+				// Each paint releases the wallpaper copy that the one before it drew.
+				Assert.True(PumpUntil(() => Field<Bitmap>(preview, "bBuffer") != drawn));
+				Assert.Throws<ArgumentException>(() => drawn.Width);
 				Tap(preview);
 				Assert.True(config.Visible);
 			});
