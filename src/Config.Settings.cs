@@ -71,301 +71,296 @@ namespace SunscapeConfig
         /// </summary>
         private static void ReadSettings()
         {
-            XmlDocument transform = new XmlDocument();
+            XmlDocument sunscapeXML = new XmlDocument();
             // Setting the resolver to null stops the loader from fetching external DTDs or
             // entities that the file refers to. The document is parsed only from its own content.
-            transform.XmlResolver = null;
+            sunscapeXML.XmlResolver = null;
             // The file is read from basePath with a "/" separator. A missing file throws
             // FileNotFoundException and malformed XML throws XmlException. Either one leaves every
             // setting at its previous value, because nothing has been assigned yet.
-            transform.Load(basePath + "/Sunscape.xml");
+            sunscapeXML.Load(basePath + "/Sunscape.xml");
 
             // Each lookup here dereferences SelectSingleNode's result directly, so a missing
             // element throws NullReferenceException. The throw stops the method partway through.
             // Fields assigned above the failing line keep their new values and fields below it
             // keep their old ones, which leaves a mix of new and old settings.
-            idleSpan = transform.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/StartIdleTime").InnerText;
-            idleThreshold = transform.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/CPUThresholdPercent").InnerText;
-            lockOnWakeUp = transform.SelectSingleNode("/Sunscape/SunscapeLock/LockOnWakeUp/enabled").InnerText;
-            lockOnIdle = transform.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/enabled").InnerText;
+            idleSpan = sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/StartIdleTime").InnerText;
+            idleThreshold = sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/CPUThresholdPercent").InnerText;
+            lockOnWakeUp = sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnWakeUp/enabled").InnerText;
+            lockOnIdle = sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/enabled").InnerText;
 
             // Resolution, quitOnAnswer, screen-off, timers and the pressure thresholds are global.
             // They sit directly under /Sunscape and do not change with orientation.
-            resolutionY = transform.SelectSingleNode("/Sunscape/resolution/Y").InnerText;
-            resolutionX = transform.SelectSingleNode("/Sunscape/resolution/X").InnerText;
+            resolutionY = sunscapeXML.SelectSingleNode("/Sunscape/resolution/Y").InnerText;
+            resolutionX = sunscapeXML.SelectSingleNode("/Sunscape/resolution/X").InnerText;
 
-            quitOnAnswer = transform.SelectSingleNode("/Sunscape/quitOnAnswer").InnerText;
+            quitOnAnswer = sunscapeXML.SelectSingleNode("/Sunscape/quitOnAnswer").InnerText;
 
-            doScreenOff = transform.SelectSingleNode("/Sunscape/screenOff/enabled").InnerText;
-            screenOffDelay = transform.SelectSingleNode("/Sunscape/screenOff/screenOffDelay").InnerText;
+            doScreenOff = sunscapeXML.SelectSingleNode("/Sunscape/screenOff/enabled").InnerText;
+            screenOffDelay = sunscapeXML.SelectSingleNode("/Sunscape/screenOff/screenOffDelay").InnerText;
 
-            sleepWeather = transform.SelectSingleNode("/Sunscape/timers/weather_sleep").InnerText;
-            sleepOffice = transform.SelectSingleNode("/Sunscape/timers/office_sleep").InnerText;
-            sleepClock = transform.SelectSingleNode("/Sunscape/timers/clock_sleep").InnerText;
-            barUpdateSleep = transform.SelectSingleNode("/Sunscape/timers/barRefresh").InnerText;
+            sleepWeather = sunscapeXML.SelectSingleNode("/Sunscape/timers/weather_sleep").InnerText;
+            sleepOffice = sunscapeXML.SelectSingleNode("/Sunscape/timers/office_sleep").InnerText;
+            sleepClock = sunscapeXML.SelectSingleNode("/Sunscape/timers/clock_sleep").InnerText;
+            barUpdateSleep = sunscapeXML.SelectSingleNode("/Sunscape/timers/barRefresh").InnerText;
 
             // The pressure thresholds and increments come from the shared pressure node. Only the
             // touch-zone geometry further down is read per orientation.
-            pressurePoint = transform.SelectSingleNode("/Sunscape/pressure/pressurepoint").InnerText;
-            answerPressurePoint = transform.SelectSingleNode("/Sunscape/pressure/answerPressurePoint").InnerText;
-            rejectPressurePoint = transform.SelectSingleNode("/Sunscape/pressure/rejectPressurePoint").InnerText;
+            pressurePoint = sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressurepoint").InnerText;
+            answerPressurePoint = sunscapeXML.SelectSingleNode("/Sunscape/pressure/answerPressurePoint").InnerText;
+            rejectPressurePoint = sunscapeXML.SelectSingleNode("/Sunscape/pressure/rejectPressurePoint").InnerText;
 
-            screenPressureIncrement = transform.SelectSingleNode("/Sunscape/pressure/screenPressureIncrement").InnerText;
-            keyPressureIncrement = transform.SelectSingleNode("/Sunscape/pressure/keyPressureIncrement").InnerText;
-            pressureDecrement = transform.SelectSingleNode("/Sunscape/pressure/pressureDecrement").InnerText;
+            screenPressureIncrement = sunscapeXML.SelectSingleNode("/Sunscape/pressure/screenPressureIncrement").InnerText;
+            keyPressureIncrement = sunscapeXML.SelectSingleNode("/Sunscape/pressure/keyPressureIncrement").InnerText;
+            pressureDecrement = sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressureDecrement").InnerText;
 
-            enableDPAD = transform.SelectSingleNode("/Sunscape/pressure/enableDPAD").InnerText;
+            enableDPAD = sunscapeXML.SelectSingleNode("/Sunscape/pressure/enableDPAD").InnerText;
 
-            sliderAnswer = transform.SelectSingleNode("/Sunscape/pressure/sliderAnswer").InnerText;
+            sliderAnswer = sunscapeXML.SelectSingleNode("/Sunscape/pressure/sliderAnswer").InnerText;
 
             // screenOrientation is pasted straight into the XPath, so it must be set before this
             // method runs. If it is null or empty, the path becomes
             // "/Sunscape/pressure//pp1_location_X". The double slash is the XPath descendant axis,
             // so the lookup returns the first matching node in document order under any
             // orientation instead of failing.
-            pp1X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_location_X").InnerText;
-            pp2X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_location_X").InnerText;
-            pp3X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_location_X").InnerText;
-            pp4X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_location_X").InnerText;
-            pp5X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_location_X").InnerText;
-            pp6X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_location_X").InnerText;
-            pp7X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_location_X").InnerText;
-            pp8X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_location_X").InnerText;
-            pp9X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_location_X").InnerText;
-            pp10X = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_location_X").InnerText;
+            pp1X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_location_X").InnerText;
+            pp2X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_location_X").InnerText;
+            pp3X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_location_X").InnerText;
+            pp4X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_location_X").InnerText;
+            pp5X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_location_X").InnerText;
+            pp6X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_location_X").InnerText;
+            pp7X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_location_X").InnerText;
+            pp8X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_location_X").InnerText;
+            pp9X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_location_X").InnerText;
+            pp10X = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_location_X").InnerText;
 
-            pp1Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_location_Y").InnerText;
-            pp2Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_location_Y").InnerText;
-            pp3Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_location_Y").InnerText;
-            pp4Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_location_Y").InnerText;
-            pp5Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_location_Y").InnerText;
-            pp6Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_location_Y").InnerText;
-            pp7Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_location_Y").InnerText;
-            pp8Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_location_Y").InnerText;
-            pp9Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_location_Y").InnerText;
-            pp10Y = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_location_Y").InnerText;
+            pp1Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_location_Y").InnerText;
+            pp2Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_location_Y").InnerText;
+            pp3Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_location_Y").InnerText;
+            pp4Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_location_Y").InnerText;
+            pp5Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_location_Y").InnerText;
+            pp6Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_location_Y").InnerText;
+            pp7Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_location_Y").InnerText;
+            pp8Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_location_Y").InnerText;
+            pp9Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_location_Y").InnerText;
+            pp10Y = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_location_Y").InnerText;
 
             // Zone sizes are read the same way as the zone positions. For example, pp3 under the
             // current orientation needs pp3_location_X, pp3_location_Y, pp3_width and pp3_height
             // all present.
-            pp1Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_width").InnerText;
-            pp2Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_width").InnerText;
-            pp3Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_width").InnerText;
-            pp4Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_width").InnerText;
-            pp5Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_width").InnerText;
-            pp6Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_width").InnerText;
-            pp7Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_width").InnerText;
-            pp8Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_width").InnerText;
-            pp9Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_width").InnerText;
-            pp10Width = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_width").InnerText;
+            pp1Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_width").InnerText;
+            pp2Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_width").InnerText;
+            pp3Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_width").InnerText;
+            pp4Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_width").InnerText;
+            pp5Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_width").InnerText;
+            pp6Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_width").InnerText;
+            pp7Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_width").InnerText;
+            pp8Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_width").InnerText;
+            pp9Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_width").InnerText;
+            pp10Width = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_width").InnerText;
 
-            pp1Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_height").InnerText;
-            pp2Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_height").InnerText;
-            pp3Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_height").InnerText;
-            pp4Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_height").InnerText;
-            pp5Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_height").InnerText;
-            pp6Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_height").InnerText;
-            pp7Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_height").InnerText;
-            pp8Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_height").InnerText;
-            pp9Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_height").InnerText;
-            pp10Height = transform.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_height").InnerText;
+            pp1Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp1_height").InnerText;
+            pp2Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp2_height").InnerText;
+            pp3Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp3_height").InnerText;
+            pp4Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp4_height").InnerText;
+            pp5Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp5_height").InnerText;
+            pp6Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp6_height").InnerText;
+            pp7Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp7_height").InnerText;
+            pp8Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp8_height").InnerText;
+            pp9Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp9_height").InnerText;
+            pp10Height = sunscapeXML.SelectSingleNode("/Sunscape/pressure/" + screenOrientation + "/pp10_height").InnerText;
 
             // Every widget's elements are read unconditionally. Even with enabled set to something
             // other than on, the format, font, colour, position and shadow elements must all exist
             // under this orientation or the load throws.
-            doClock = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/enabled").InnerText;
-            timeFormat = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/format").InnerText;
-            timeFontFamily = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/fontfamily").InnerText;
-            timeFontSize = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/fontsize").InnerText;
-            timeFontColor = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/color").InnerText;
-            timePosX = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/posX").InnerText;
-            timePosY = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/posY").InnerText;
+            doClock = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/enabled").InnerText;
+            timeFormat = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/format").InnerText;
+            timeFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/fontfamily").InnerText;
+            timeFontSize = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/fontsize").InnerText;
+            timeFontColor = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/color").InnerText;
+            timePosX = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/posX").InnerText;
+            timePosY = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/posY").InnerText;
 
             // Shadow settings sit one level deeper, under a shadow child of the orientation node.
             // The shadow block is required even when the shadow itself is turned off.
-            clockShadow = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/enabled").InnerText;
-            clockShadowColor = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/color").InnerText;
-            clockShadowOffX = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/offX").InnerText;
-            clockShadowOffY = transform.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/offY").InnerText;
+            clockShadow = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/enabled").InnerText;
+            clockShadowColor = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/color").InnerText;
+            clockShadowOffX = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/offX").InnerText;
+            clockShadowOffY = sunscapeXML.SelectSingleNode("/Sunscape/clock/" + screenOrientation + "/shadow/offY").InnerText;
 
-            doAlarm = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/enabled").InnerText;
-            alarmFormat = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/format").InnerText;
-            alarmFontFamily = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/fontfamily").InnerText;
-            alarmFontSize = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/fontsize").InnerText;
-            alarmFontColor = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/color").InnerText;
-            alarmPosX = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/posX").InnerText;
-            alarmPosY = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/posY").InnerText;
+            doAlarm = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/enabled").InnerText;
+            alarmFormat = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/format").InnerText;
+            alarmFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/fontfamily").InnerText;
+            alarmFontSize = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/fontsize").InnerText;
+            alarmFontColor = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/color").InnerText;
+            alarmPosX = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/posX").InnerText;
+            alarmPosY = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/posY").InnerText;
 
-            alarmShadow = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/enabled").InnerText;
-            alarmShadowColor = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/color").InnerText;
-            alarmShadowOffX = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/offX").InnerText;
-            alarmShadowOffY = transform.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/offY").InnerText;
+            alarmShadow = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/enabled").InnerText;
+            alarmShadowColor = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/color").InnerText;
+            alarmShadowOffX = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/offX").InnerText;
+            alarmShadowOffY = sunscapeXML.SelectSingleNode("/Sunscape/alarm/" + screenOrientation + "/shadow/offY").InnerText;
 
-            doDate = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/enabled").InnerText;
-            dateFormat = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/format").InnerText;
-            dateFontFamily = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/fontfamily").InnerText;
-            dateFontSize = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/fontsize").InnerText;
-            dateFontColor = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/color").InnerText;
-            datePosX = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/posX").InnerText;
-            datePosY = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/posY").InnerText;
+            doDate = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/enabled").InnerText;
+            dateFormat = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/format").InnerText;
+            dateFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/fontfamily").InnerText;
+            dateFontSize = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/fontsize").InnerText;
+            dateFontColor = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/color").InnerText;
+            datePosX = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/posX").InnerText;
+            datePosY = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/posY").InnerText;
 
-            dateShadow = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/enabled").InnerText;
-            dateShadowColor = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/color").InnerText;
-            dateShadowOffX = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/offX").InnerText;
-            dateShadowOffY = transform.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/offY").InnerText;
+            dateShadow = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/enabled").InnerText;
+            dateShadowColor = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/color").InnerText;
+            dateShadowOffX = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/offX").InnerText;
+            dateShadowOffY = sunscapeXML.SelectSingleNode("/Sunscape/date/" + screenOrientation + "/shadow/offY").InnerText;
 
-            doAppointment = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/enabled").InnerText;
-            appointmentFormat = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/format").InnerText;
-            appointmentFontFamily = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/fontfamily").InnerText;
-            appointmentFontSize = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/fontsize").InnerText;
-            appointmentFontColor = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/color").InnerText;
-            appointmentPosX = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/posX").InnerText;
-            appointmentPosY = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/posY").InnerText;
+            doAppointment = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/enabled").InnerText;
+            appointmentFormat = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/format").InnerText;
+            appointmentFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/fontfamily").InnerText;
+            appointmentFontSize = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/fontsize").InnerText;
+            appointmentFontColor = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/color").InnerText;
+            appointmentPosX = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/posX").InnerText;
+            appointmentPosY = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/posY").InnerText;
 
-            appointmentShadow = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/enabled").InnerText;
-            appointmentShadowColor = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/color").InnerText;
-            appointmentShadowOffX = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/offX").InnerText;
-            appointmentShadowOffY = transform.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/offY").InnerText;
+            appointmentShadow = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/enabled").InnerText;
+            appointmentShadowColor = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/color").InnerText;
+            appointmentShadowOffX = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/offX").InnerText;
+            appointmentShadowOffY = sunscapeXML.SelectSingleNode("/Sunscape/appointment/" + screenOrientation + "/shadow/offY").InnerText;
 
-            doPhone = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/enabled").InnerText;
-            phoneFormat = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/format").InnerText;
-            phoneFontFamily = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/fontfamily").InnerText;
-            phoneFontSize = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/fontsize").InnerText;
-            phoneFontColor = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/color").InnerText;
-            phonePosX = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/posX").InnerText;
-            phonePosY = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/posY").InnerText;
+            doPhone = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/enabled").InnerText;
+            phoneFormat = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/format").InnerText;
+            phoneFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/fontfamily").InnerText;
+            phoneFontSize = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/fontsize").InnerText;
+            phoneFontColor = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/color").InnerText;
+            phonePosX = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/posX").InnerText;
+            phonePosY = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/posY").InnerText;
 
-            phoneShadow = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/enabled").InnerText;
-            phoneShadowColor = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/color").InnerText;
-            phoneShadowOffX = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/offX").InnerText;
-            phoneShadowOffY = transform.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/offY").InnerText;
+            phoneShadow = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/enabled").InnerText;
+            phoneShadowColor = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/color").InnerText;
+            phoneShadowOffX = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/offX").InnerText;
+            phoneShadowOffY = sunscapeXML.SelectSingleNode("/Sunscape/phone/" + screenOrientation + "/shadow/offY").InnerText;
 
-            doWeather = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/enabled").InnerText;
+            doWeather = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/enabled").InnerText;
 
             // Weather location and standard are stored per orientation like the layout values, so
             // each orientation node must carry its own copy.
-            weatherLocation = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/location").InnerText;
-            weatherStandard = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/standard").InnerText;
+            weatherLocation = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/location").InnerText;
+            weatherStandard = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/standard").InnerText;
 
-            weatherFontFamily = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontfamily").InnerText;
-            weatherFontSize = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontsize").InnerText;
+            weatherFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontfamily").InnerText;
+            weatherFontSize = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontsize").InnerText;
             // The weather, signal, battery, tasks, email, messaging, calls and volume sections
             // name their colour element "fontcolor". Clock, alarm, date, appointment and phone use
             // "color". Copying a block between sections without renaming that element makes the
             // lookup throw.
-            weatherFontColor = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontcolor").InnerText;
+            weatherFontColor = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/fontcolor").InnerText;
             // Weather has both posX/posY and offX/offY, plus width and height. Every one of these
             // elements must exist even if some go unused for a given layout.
-            weatherOffX = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/offX").InnerText;
-            weatherOffY = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/offY").InnerText;
-            weatherWidth = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/width").InnerText;
-            weatherHeight = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/height").InnerText;
+            weatherOffX = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/offX").InnerText;
+            weatherOffY = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/offY").InnerText;
+            weatherWidth = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/width").InnerText;
+            weatherHeight = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/height").InnerText;
 
-            weatherPosX = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/posX").InnerText;
-            weatherPosY = transform.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/posY").InnerText;
+            weatherPosX = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/posX").InnerText;
+            weatherPosY = sunscapeXML.SelectSingleNode("/Sunscape/weather/" + screenOrientation + "/posY").InnerText;
 
             // The signal, battery, tasks, email, messaging, calls and volume blocks follow one
             // pattern. Each needs enabled, posX, posY, width, height, fontfamily, fontsize,
             // fontcolor, offX and offY under the orientation node.
-            doSignal = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/enabled").InnerText;
+            doSignal = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/enabled").InnerText;
 
-            signalPosX = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/posX").InnerText;
-            signalPosY = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/posY").InnerText;
-            signalWidth = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/width").InnerText;
-            signalHeight = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/height").InnerText;
-            signalFontFamily = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontfamily").InnerText;
-            signalFontSize = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontsize").InnerText;
-            // ToString on a string returns the same string, so this value is the element's text
-            // just like the neighbouring lines.
-            signalFontColor = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontcolor").InnerText.ToString();
-            signalOffX = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/offX").InnerText;
-            signalOffY = transform.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/offY").InnerText;
+            signalPosX = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/posX").InnerText;
+            signalPosY = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/posY").InnerText;
+            signalWidth = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/width").InnerText;
+            signalHeight = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/height").InnerText;
+            signalFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontfamily").InnerText;
+            signalFontSize = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontsize").InnerText;
+            signalFontColor = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/fontcolor").InnerText;
+            signalOffX = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/offX").InnerText;
+            signalOffY = sunscapeXML.SelectSingleNode("/Sunscape/signal/" + screenOrientation + "/offY").InnerText;
 
-            doBattery = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/enabled").InnerText;
+            doBattery = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/enabled").InnerText;
 
-            batteryPosX = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/posX").InnerText;
-            batteryPosY = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/posY").InnerText;
-            batteryWidth = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/width").InnerText;
-            batteryHeight = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/height").InnerText;
-            batteryFontFamily = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontfamily").InnerText;
-            batteryFontSize = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontsize").InnerText;
-            batteryFontColor = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontcolor").InnerText.ToString();
-            batteryOffX = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/offX").InnerText;
-            batteryOffY = transform.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/offY").InnerText;
+            batteryPosX = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/posX").InnerText;
+            batteryPosY = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/posY").InnerText;
+            batteryWidth = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/width").InnerText;
+            batteryHeight = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/height").InnerText;
+            batteryFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontfamily").InnerText;
+            batteryFontSize = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontsize").InnerText;
+            batteryFontColor = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/fontcolor").InnerText;
+            batteryOffX = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/offX").InnerText;
+            batteryOffY = sunscapeXML.SelectSingleNode("/Sunscape/battery/" + screenOrientation + "/offY").InnerText;
 
-            doTasks = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/enabled").InnerText;
+            doTasks = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/enabled").InnerText;
 
-            tasksFontFamily = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontfamily").InnerText;
-            tasksFontSize = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontsize").InnerText;
-            tasksFontColor = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontcolor").InnerText;
-            tasksOffX = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/offX").InnerText;
-            tasksOffY = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/offY").InnerText;
-            tasksWidth = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/width").InnerText;
-            tasksHeight = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/height").InnerText;
+            tasksFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontfamily").InnerText;
+            tasksFontSize = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontsize").InnerText;
+            tasksFontColor = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/fontcolor").InnerText;
+            tasksOffX = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/offX").InnerText;
+            tasksOffY = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/offY").InnerText;
+            tasksWidth = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/width").InnerText;
+            tasksHeight = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/height").InnerText;
 
-            tasksPosX = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/posX").InnerText;
-            tasksPosY = transform.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/posY").InnerText;
+            tasksPosX = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/posX").InnerText;
+            tasksPosY = sunscapeXML.SelectSingleNode("/Sunscape/tasks/" + screenOrientation + "/posY").InnerText;
 
-            doEmail = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/enabled").InnerText;
+            doEmail = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/enabled").InnerText;
 
-            emailFontFamily = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontfamily").InnerText;
-            emailFontSize = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontsize").InnerText;
-            emailFontColor = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontcolor").InnerText;
-            emailOffX = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/offX").InnerText;
-            emailOffY = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/offY").InnerText;
-            emailWidth = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/width").InnerText;
-            emailHeight = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/height").InnerText;
+            emailFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontfamily").InnerText;
+            emailFontSize = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontsize").InnerText;
+            emailFontColor = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/fontcolor").InnerText;
+            emailOffX = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/offX").InnerText;
+            emailOffY = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/offY").InnerText;
+            emailWidth = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/width").InnerText;
+            emailHeight = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/height").InnerText;
 
-            emailPosX = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/posX").InnerText;
-            emailPosY = transform.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/posY").InnerText;
+            emailPosX = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/posX").InnerText;
+            emailPosY = sunscapeXML.SelectSingleNode("/Sunscape/email/" + screenOrientation + "/posY").InnerText;
 
-            doMess = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/enabled").InnerText;
+            doMess = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/enabled").InnerText;
 
-            messFontFamily = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontfamily").InnerText;
-            messFontSize = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontsize").InnerText;
-            messFontColor = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontcolor").InnerText;
-            messOffX = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/offX").InnerText;
-            messOffY = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/offY").InnerText;
-            messWidth = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/width").InnerText;
-            messHeight = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/height").InnerText;
+            messFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontfamily").InnerText;
+            messFontSize = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontsize").InnerText;
+            messFontColor = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/fontcolor").InnerText;
+            messOffX = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/offX").InnerText;
+            messOffY = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/offY").InnerText;
+            messWidth = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/width").InnerText;
+            messHeight = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/height").InnerText;
 
-            messPosX = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/posX").InnerText;
-            messPosY = transform.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/posY").InnerText;
+            messPosX = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/posX").InnerText;
+            messPosY = sunscapeXML.SelectSingleNode("/Sunscape/messaging/" + screenOrientation + "/posY").InnerText;
 
-            doCalls = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/enabled").InnerText;
+            doCalls = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/enabled").InnerText;
 
-            callsFontFamily = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontfamily").InnerText;
-            callsFontSize = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontsize").InnerText;
-            callsFontColor = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontcolor").InnerText;
-            callsOffX = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/offX").InnerText;
-            callsOffY = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/offY").InnerText;
-            callsWidth = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/width").InnerText;
-            callsHeight = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/height").InnerText;
+            callsFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontfamily").InnerText;
+            callsFontSize = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontsize").InnerText;
+            callsFontColor = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/fontcolor").InnerText;
+            callsOffX = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/offX").InnerText;
+            callsOffY = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/offY").InnerText;
+            callsWidth = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/width").InnerText;
+            callsHeight = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/height").InnerText;
 
-            callsPosX = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/posX").InnerText;
-            callsPosY = transform.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/posY").InnerText;
+            callsPosX = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/posX").InnerText;
+            callsPosY = sunscapeXML.SelectSingleNode("/Sunscape/calls/" + screenOrientation + "/posY").InnerText;
 
-            doVolume = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/enabled").InnerText;
+            doVolume = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/enabled").InnerText;
 
-            volumeFontFamily = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontfamily").InnerText;
-            volumeFontSize = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontsize").InnerText;
-            volumeFontColor = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontcolor").InnerText;
-            volumeOffX = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/offX").InnerText;
-            volumeOffY = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/offY").InnerText;
-            volumeWidth = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/width").InnerText;
-            volumeHeight = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/height").InnerText;
+            volumeFontFamily = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontfamily").InnerText;
+            volumeFontSize = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontsize").InnerText;
+            volumeFontColor = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/fontcolor").InnerText;
+            volumeOffX = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/offX").InnerText;
+            volumeOffY = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/offY").InnerText;
+            volumeWidth = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/width").InnerText;
+            volumeHeight = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/height").InnerText;
 
-            volumePosX = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/posX").InnerText;
-            volumePosY = transform.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/posY").InnerText;
+            volumePosX = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/posX").InnerText;
+            volumePosY = sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/posY").InnerText;
 
-            // The loop bound 7 matches the number of day_N elements looked up. Changing it without
-            // resizing i8n_daysOfWeek risks an out-of-range write.
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < i8n_daysOfWeek.Length; i++)
             {
                 // Day elements are numbered from 1, so array index 0 reads day_1 and index 6 reads
-                // day_7. i8n_daysOfWeek must hold at least 7 entries or the assignment throws
-                // IndexOutOfRangeException.
-                XmlNode day = transform.SelectSingleNode("/Sunscape/i8n/week/day_" + (i + 1));
+                // day_7.
+                XmlNode day = sunscapeXML.SelectSingleNode("/Sunscape/i8n/week/day_" + (i + 1));
                 // This is one of only two lookups that tolerate a missing element. An absent day_N
                 // leaves that slot with whatever it already held, so a partial translation falls
                 // back per day instead of aborting the load.
@@ -373,12 +368,10 @@ namespace SunscapeConfig
                     i8n_daysOfWeek[i] = day.InnerText;
             }
 
-            // The loop bound 12 likewise has to agree with the length of i8n_months.
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < i8n_months.Length; i++)
             {
                 // Months map the same way: index 0 reads month_1 and index 11 reads month_12.
-                // i8n_months needs at least 12 entries.
-                XmlNode month = transform.SelectSingleNode("/Sunscape/i8n/month/month_" + (i + 1));
+                XmlNode month = sunscapeXML.SelectSingleNode("/Sunscape/i8n/month/month_" + (i + 1));
                 // As with the days, a missing month_N keeps the slot's existing text rather than
                 // throwing.
                 if (month != null)
@@ -387,24 +380,24 @@ namespace SunscapeConfig
 
             // Unlike the day and month loops, the caller placeholder texts have no null check. All
             // six elements under i8n/phone must be present or the load throws.
-            phoneUnknownTitle = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownTitle").InnerText;
-            phoneUnknownName = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownName").InnerText;
-            phoneUnknownFirstname = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownFirstname").InnerText;
-            phoneUnknownNumber = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownNumber").InnerText;
-            phoneUnknownMiddlename = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownMiddlename").InnerText;
-            phoneUnknownNick = transform.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownNick").InnerText;
+            phoneUnknownTitle = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownTitle").InnerText;
+            phoneUnknownName = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownName").InnerText;
+            phoneUnknownFirstname = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownFirstname").InnerText;
+            phoneUnknownNumber = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownNumber").InnerText;
+            phoneUnknownMiddlename = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownMiddlename").InnerText;
+            phoneUnknownNick = sunscapeXML.SelectSingleNode("/Sunscape/i8n/phone/phoneUnknownNick").InnerText;
 
             // doHumanTime is global and not per orientation.
-            doHumanTime = transform.SelectSingleNode("/Sunscape/doHumanTime").InnerText;
+            doHumanTime = sunscapeXML.SelectSingleNode("/Sunscape/doHumanTime").InnerText;
 
             // The tomorrow and today texts are required even when doHumanTime is off, because they
             // are read unconditionally.
-            i8n_tomorrow = transform.SelectSingleNode("/Sunscape/i8n/humanTime/tomorrow").InnerText;
-            i8n_today = transform.SelectSingleNode("/Sunscape/i8n/humanTime/today").InnerText;
+            i8n_tomorrow = sunscapeXML.SelectSingleNode("/Sunscape/i8n/humanTime/tomorrow").InnerText;
+            i8n_today = sunscapeXML.SelectSingleNode("/Sunscape/i8n/humanTime/today").InnerText;
 
             // This is the last read. A file that reaches this line without throwing has supplied
             // every mandatory element.
-            doSunscapeEffect = transform.SelectSingleNode("/Sunscape/doSunscapeEffect").InnerText;
+            doSunscapeEffect = sunscapeXML.SelectSingleNode("/Sunscape/doSunscapeEffect").InnerText;
         }
     }
 }
