@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
-using System.Net.Sockets;
 using System.Xml;
-using System.Drawing.Imaging;
-using System.Net.Mail;
-using System.Security.Cryptography.X509Certificates;
 
 namespace SunscapeConfig
 {

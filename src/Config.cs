@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
-using System.IO.IsolatedStorage;
-using System.Security;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.WindowsCE.Forms;
