@@ -527,7 +527,7 @@ namespace SunscapeConfig
 		/// <summary>
 		/// Opens a new About window on every click, without blocking, just like the preview.
 		/// </summary>
-		private void menuItem3_Click(object sender, EventArgs e)
+		private void About_Click(object sender, EventArgs e)
 		{
 			About about = new About();
 			about.Show();

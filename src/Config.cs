@@ -293,7 +293,7 @@ namespace SunscapeConfig
 		private System.Windows.Forms.MenuItem menuItem2;
 		private System.Windows.Forms.MenuItem ModePortrait;
 		private System.Windows.Forms.MenuItem ModeLandscape;
-		private System.Windows.Forms.MenuItem menuItem3;
+		private System.Windows.Forms.MenuItem About;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.PictureBox h_sunscapeEffect;
 		private System.Windows.Forms.ComboBox box_doSunscapeEffect;
@@ -1481,7 +1481,7 @@ namespace SunscapeConfig
 			this.menuItem2 = new System.Windows.Forms.MenuItem();
 			this.ModePortrait = new System.Windows.Forms.MenuItem();
 			this.ModeLandscape = new System.Windows.Forms.MenuItem();
-			this.menuItem3 = new System.Windows.Forms.MenuItem();
+			this.About = new System.Windows.Forms.MenuItem();
 			this.Quit = new System.Windows.Forms.MenuItem();
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -2015,7 +2015,7 @@ namespace SunscapeConfig
 			this.menuItem1.MenuItems.Add(this.Preview);
 			this.menuItem1.MenuItems.Add(this.Save);
 			this.menuItem1.MenuItems.Add(this.menuItem2);
-			this.menuItem1.MenuItems.Add(this.menuItem3);
+			this.menuItem1.MenuItems.Add(this.About);
 			this.menuItem1.Text = "Menu";
 			this.Preview.Text = "Preview";
 			this.Preview.Click += new System.EventHandler(this.Preview_Click);
@@ -2029,8 +2029,8 @@ namespace SunscapeConfig
 			this.ModePortrait.Click += new System.EventHandler(this.ModePortrait_Click);
 			this.ModeLandscape.Text = "Landscape";
 			this.ModeLandscape.Click += new System.EventHandler(this.ModeLandscape_Click);
-			this.menuItem3.Text = "About";
-			this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+			this.About.Text = "About";
+			this.About.Click += new System.EventHandler(this.About_Click);
 			this.Quit.Text = "Quit";
 			this.Quit.Click += new System.EventHandler(this.Quit_Click);
 			this.tabControl1.Controls.Add(this.tabPage1);

@@ -181,7 +181,7 @@ namespace SunscapeConfig.Tests
 			{
 				Config config = new Config();
 				config.Show();
-				Click(config, "menuItem3");
+				Click(config, "About");
 				About about = Application.OpenForms.OfType<About>().Single();
 				Assert.True(about.Visible);
 				// The test host is the entry assembly here; the program's own name and version are
