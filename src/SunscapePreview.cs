@@ -93,13 +93,13 @@ namespace SunscapeConfig {
 			// the screen height. For example, a 320x240 landscape screen with resolutionX=240 and
 			// resolutionY=320 gives rotRatioX = 320/320 = 1 and rotRatioY = 240/240 = 1.
 			if(Config.screenOrientation == "landscape") {
-				rotRatioX = (float)Screen.PrimaryScreen.Bounds.Right / (float)int.Parse(Config.resolutionY);
-				rotRatioY = (float)Screen.PrimaryScreen.Bounds.Bottom / (float)int.Parse(Config.resolutionX);
+				rotRatioX = (float)Screen.PrimaryScreen.Bounds.Right / int.Parse(Config.resolutionY);
+				rotRatioY = (float)Screen.PrimaryScreen.Bounds.Bottom / int.Parse(Config.resolutionX);
 			} else {
 				// In portrait each axis scales on its own. For example, a 480x640 screen with a
 				// 240x320 design gives rotRatioX = rotRatioY = 2.
-				rotRatioX = (float)Screen.PrimaryScreen.Bounds.Right / (float)int.Parse(Config.resolutionX);
-				rotRatioY = (float)Screen.PrimaryScreen.Bounds.Bottom / (float)int.Parse(Config.resolutionY);
+				rotRatioX = (float)Screen.PrimaryScreen.Bounds.Right / int.Parse(Config.resolutionX);
+				rotRatioY = (float)Screen.PrimaryScreen.Bounds.Bottom / int.Parse(Config.resolutionY);
 			}
 			// All configured positions and sizes are in design pixels and become screen pixels
 			// through rotRatioX and rotRatioY. Each value must parse as an int, or int.Parse
@@ -140,21 +140,15 @@ namespace SunscapeConfig {
 			// other eight stay empty. The two indices are zero-based and compared against i. If
 			// both name the same index, the reject image wins. Without the slider, marker i uses
 			// pp(i+1).png.
-			for(int i = 0; i < 10; i++) {
+			for(int i = 0; i < pPoints.Length; i++) {
 				if(Config.sliderAnswer == "true") {
 					if(i == int.Parse(Config.rejectPressurePoint)) {
-						Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp_reject.png");
-						tmp = Scale(tmp);
-						pPoints[i].Image = tmp;
+						pPoints[i].Image = Scale(new Bitmap(basePath+@"/img/ppts/pp_reject.png"));
 					} else if(i == int.Parse(Config.answerPressurePoint)) {
-						Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp_answer.png");
-						tmp = Scale(tmp);
-						pPoints[i].Image = tmp;
+						pPoints[i].Image = Scale(new Bitmap(basePath+@"/img/ppts/pp_answer.png"));
 					}
 				} else {
-					Bitmap tmp = new Bitmap(basePath+@"/img/ppts/pp"+(i+1)+".png");
-					tmp = Scale(tmp);
-					pPoints[i].Image = tmp;
+					pPoints[i].Image = Scale(new Bitmap(basePath+@"/img/ppts/pp"+(i+1)+".png"));
 				}
 			}
 		}
@@ -223,7 +217,6 @@ namespace SunscapeConfig {
 			// centered appointment is split into separately centered lines.
 			StringBuilder appBuilder = new StringBuilder();
 			char[] appointmentChars = Config.appointmentFormat.ToCharArray();
-			int countll = 0;
 				for(int i = 0; i < appointmentChars.Length; i++) {
 					switch(appointmentChars[i]) {
 						case 'D': case 'd': appBuilder.Append("24"); break;
@@ -236,12 +229,11 @@ namespace SunscapeConfig {
 						case 'P': case 'p':  appBuilder.Append("Bucharest"); break;
 						case 'l': appBuilder.Append("\n"); break;
 						case 'o': appBuilder.Append("11"); break;
-						case 'L': countll++; appBuilder.Append("\r"); break;
+						case 'L': appBuilder.Append("\r"); break;
 						default: appBuilder.Append(appointmentChars[i]); break;
 					}
 				}
 				if(Config.appointmentPosX == "centered") {
-					multipleAppointmentStrings = new string[countll+1]; //should be one more than the number of "\r's"
 					// Splitting on "\r" gives one piece more than the number of 'L' letters. For
 					// example, "S L P" gives "Dana is born " and " Bucharest".
 					multipleAppointmentStrings = Regex.Split(appBuilder.ToString(), "\r");
@@ -419,8 +411,7 @@ namespace SunscapeConfig {
 		{
 			while(true) 
 			{
-				StubPreviewDelegate op = new StubPreviewDelegate(StubPreviewSafe);
-				this.Invoke(op);
+				this.Invoke(new StubPreviewDelegate(StubPreviewSafe));
 				Thread.Sleep(1000);
 			}
 		}
@@ -431,16 +422,16 @@ namespace SunscapeConfig {
 		/// </summary>
 		private void StubPreviewSafe() {
 			// batItra and volItra are advanced by the gauge paint handlers, and here they are
-			// wrapped back to 0 past 5 to stay inside the six-entry bitmap arrays.
-			if(batItra > 5) {
+			// wrapped back to 0 past the end of their bitmap arrays.
+			if(batItra >= batBMP.Length) {
 				batItra = 0;
 			}
 
-           	if(volItra > 5) {
+           	if(volItra >= volBMP.Length) {
 		        volItra = 0;
            	}
-			if(pntItra > 9) {
-				for(int i = 0; i < 10; i++) {
+			if(pntItra >= pPoints.Length) {
+				for(int i = 0; i < pPoints.Length; i++) {
 					pPoints[i].Visible = false;
 				}
 				pntItra = 0;
@@ -474,26 +465,26 @@ namespace SunscapeConfig {
 		/// at 0.5 gives 5 px, and 1 px at 0.5 gives 1 px. The given bitmap is disposed; the
 		/// caller keeps only the scaled copy.
 		/// </summary>
-		private Bitmap Scale(Bitmap Bitmap)
+		private Bitmap Scale(Bitmap bitmap)
 		{
-			int Width = (int)(Math.Max(Bitmap.Width * rotRatioX, 1));
-			int Height = (int)(Math.Max(Bitmap.Height * rotRatioY, 1));
-			Bitmap tmp = new Bitmap(Width, Height);
+			int width = (int)(Math.Max(bitmap.Width * rotRatioX, 1));
+			int height = (int)(Math.Max(bitmap.Height * rotRatioY, 1));
+			Bitmap tmp = new Bitmap(width, height);
 			Graphics g = Graphics.FromImage(tmp);
-			g.DrawImage(Bitmap, new Rectangle(0, 0, Width, Height), new Rectangle(0, 0, Bitmap.Width, Bitmap.Height), GraphicsUnit.Pixel);
+			g.DrawImage(bitmap, new Rectangle(0, 0, width, height), new Rectangle(0, 0, bitmap.Width, bitmap.Height), GraphicsUnit.Pixel);
 			g.Dispose();
-			Bitmap.Dispose();
+			bitmap.Dispose();
 			return tmp;
 		}
 
 		/// <summary>
-		/// Width and Height are used as given and must be positive for the Bitmap constructor.
+		/// width and height are used as given and must be positive for the Bitmap constructor.
 		/// </summary>
-		public Bitmap Scale(Bitmap Bitmap, int Width, int Height)
+		public Bitmap Scale(Bitmap bitmap, int width, int height)
 		{
-			Bitmap tmp = new Bitmap(Width, Height);
+			Bitmap tmp = new Bitmap(width, height);
 			Graphics g = Graphics.FromImage(tmp);
-			g.DrawImage(Bitmap, new Rectangle(0, 0, Width, Height), new Rectangle(0, 0, Bitmap.Width, Bitmap.Height), GraphicsUnit.Pixel);
+			g.DrawImage(bitmap, new Rectangle(0, 0, width, height), new Rectangle(0, 0, bitmap.Width, bitmap.Height), GraphicsUnit.Pixel);
 			g.Dispose();
 			return tmp;
 		}
@@ -540,8 +531,7 @@ namespace SunscapeConfig {
 		/// </summary>
 		private void DisplayTaskCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"/img/msc/tasks.png");
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(basePath+@"/img/msc/tasks.png"));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.tasksFontFamily, int.Parse(Config.tasksFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.tasksFontColor));
@@ -563,8 +553,7 @@ namespace SunscapeConfig {
 
 		private void DisplayEmailCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"/img/msc/email.png");
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(basePath+@"/img/msc/email.png"));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.emailFontFamily, int.Parse(Config.emailFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.emailFontColor));
@@ -584,8 +573,7 @@ namespace SunscapeConfig {
 
 		private void DisplayMessCount(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"/img/msc/mess.png");
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(basePath+@"/img/msc/mess.png"));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.messFontFamily, int.Parse(Config.messFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.messFontColor));
@@ -604,8 +592,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplayMissedCalls(object sender, PaintEventArgs e) {
 
-			Bitmap gad = new Bitmap(basePath+@"/img/msc/calls.png");
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(basePath+@"/img/msc/calls.png"));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.callsFontFamily, int.Parse(Config.callsFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.callsFontColor));
@@ -624,8 +611,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplayWeatherTemp(object sender, PaintEventArgs e) {
 
-		  Bitmap gad = new Bitmap(basePath+@"/img/wtr/00.png");
-		  gad = Scale(gad);
+		  Bitmap gad = Scale(new Bitmap(basePath+@"/img/wtr/00.png"));
 		  Graphics g = Graphics.FromImage(gad);
 		  Font font = new Font(Config.weatherFontFamily, int.Parse(Config.weatherFontSize), FontStyle.Bold);
 		  SolidBrush brush = new SolidBrush(HexStringToColor(Config.weatherFontColor));
@@ -646,8 +632,7 @@ namespace SunscapeConfig {
 
 			// Each paint shows the next battery level. Indices 1 and 2 both use high.png, so that
 			// level lasts two steps.
-			Bitmap gad = new Bitmap(batBMP[batItra++]);
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(batBMP[batItra++]));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.batteryFontFamily, int.Parse(Config.batteryFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.batteryFontColor));
@@ -667,8 +652,7 @@ namespace SunscapeConfig {
 		private void DisplayCurrentVolume(object sender, PaintEventArgs e) {
 
 			// Each paint shows the next volume level, starting from the maximum at index 0.
-			Bitmap gad = new Bitmap(volBMP[volItra++]);
-			gad = Scale(gad);
+			Bitmap gad = Scale(new Bitmap(volBMP[volItra++]));
 			Graphics g = Graphics.FromImage(gad);
 			Font font = new Font(Config.volumeFontFamily, int.Parse(Config.volumeFontSize), FontStyle.Bold);
 			SolidBrush brush = new SolidBrush(HexStringToColor(Config.volumeFontColor));
@@ -687,8 +671,7 @@ namespace SunscapeConfig {
 		}
 		private void DisplaySignal(object sender, PaintEventArgs e) {
 
-		  Bitmap gad = new Bitmap(basePath+@"/img/msc/signal.png");
-		  gad = Scale(gad);
+		  Bitmap gad = Scale(new Bitmap(basePath+@"/img/msc/signal.png"));
 		  Graphics g = Graphics.FromImage(gad);
 		  Font font = new Font(Config.signalFontFamily, int.Parse(Config.signalFontSize), FontStyle.Bold);
 		  SolidBrush brush = new SolidBrush(HexStringToColor(Config.signalFontColor));
