@@ -26,8 +26,8 @@ namespace SunscapeConfig
 			
 			// LockOnIdle and LockOnWakeUp sit under SunscapeLock and are not tied to an
 			// orientation, so they are shared by every layout.
-			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/StartIdleTime").InnerText = idleSpan.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/CPUThresholdPercent").InnerText = idleThreshold.ToString();
+			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/StartIdleTime").InnerText = idleSpan;
+			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/CPUThresholdPercent").InnerText = idleThreshold;
 			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnWakeUp/enabled").InnerText = lockOnWakeUp;
 			sunscapeXML.SelectSingleNode("/Sunscape/SunscapeLock/LockOnIdle/enabled").InnerText = lockOnIdle;
 			
@@ -43,21 +43,19 @@ namespace SunscapeConfig
 			sunscapeXML.SelectSingleNode("/Sunscape/screenOff/enabled").InnerText = doScreenOff;
 			sunscapeXML.SelectSingleNode("/Sunscape/screenOff/screenOffDelay").InnerText = screenOffDelay;
 			
-			// The timer values are numbers turned into text with ToString. The format of that text
-			// follows the number type and the current culture.
-			sunscapeXML.SelectSingleNode("/Sunscape/timers/weather_sleep").InnerText = sleepWeather.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/timers/office_sleep").InnerText = sleepOffice.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/timers/clock_sleep").InnerText = sleepClock.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/timers/barRefresh").InnerText = barUpdateSleep.ToString();
+			sunscapeXML.SelectSingleNode("/Sunscape/timers/weather_sleep").InnerText = sleepWeather;
+			sunscapeXML.SelectSingleNode("/Sunscape/timers/office_sleep").InnerText = sleepOffice;
+			sunscapeXML.SelectSingleNode("/Sunscape/timers/clock_sleep").InnerText = sleepClock;
+			sunscapeXML.SelectSingleNode("/Sunscape/timers/barRefresh").InnerText = barUpdateSleep;
 			
 			// The pressure thresholds and increments are global. The ten touch zones after them
 			// are stored per orientation.
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressurepoint").InnerText = pressurePoint.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/answerPressurePoint").InnerText = answerPressurePoint.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/rejectPressurePoint").InnerText = rejectPressurePoint.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/screenPressureIncrement").InnerText = screenPressureIncrement.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/keyPressureIncrement").InnerText = keyPressureIncrement.ToString();
-			sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressureDecrement").InnerText = pressureDecrement.ToString();
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressurepoint").InnerText = pressurePoint;
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/answerPressurePoint").InnerText = answerPressurePoint;
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/rejectPressurePoint").InnerText = rejectPressurePoint;
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/screenPressureIncrement").InnerText = screenPressureIncrement;
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/keyPressureIncrement").InnerText = keyPressureIncrement;
+			sunscapeXML.SelectSingleNode("/Sunscape/pressure/pressureDecrement").InnerText = pressureDecrement;
 			// enableDPAD and sliderAnswer are string fields, stored under pressure next to the
 			// numeric values.
 			sunscapeXML.SelectSingleNode("/Sunscape/pressure/enableDPAD").InnerText = enableDPAD;
