@@ -62,7 +62,7 @@ namespace SunscapeConfig
 			sunscapeXML.SelectSingleNode("/Sunscape/pressure/sliderAnswer").InnerText = sliderAnswer;
 			
 			// Every per-element path goes through the screenOrientation subtree. The constructor
-			// sets it to "portrait", and nothing shown changes it, so only the portrait nodes are
+			// sets it to "portrait" and the Mode menu changes it, so only that orientation's nodes are
 			// rewritten and any sibling orientation subtree is carried over untouched. If
 			// screenOrientation changes, the file must contain a subtree of that exact name
 			// holding every leaf used here.
@@ -277,16 +277,13 @@ namespace SunscapeConfig
 			sunscapeXML.SelectSingleNode("/Sunscape/volume/" + screenOrientation + "/posY").InnerText = volumePosY;
 			
 			// Writes day_1 through day_7 from array indices 0 to 6, so the node names are
-			// one-based while the array is zero-based. i8n_daysOfWeek must hold at least seven
-			// entries, or indexing throws before the file is saved. Any entries past the seventh
-			// are ignored.
-			for ( int i = 0; i < 7; i++ )
+			// one-based while the array is zero-based.
+			for ( int i = 0; i < i8n_daysOfWeek.Length; i++ )
 			{
 				sunscapeXML.SelectSingleNode("/Sunscape/i8n/week/day_" + (i + 1)).InnerText = i8n_daysOfWeek[i];
 			}
-			// Same one-based naming for month_1 through month_12. i8n_months needs at least twelve
-			// entries, or the save aborts with an index exception.
-			for ( int j = 0; j < 12; j++ )
+			// Same one-based naming for month_1 through month_12.
+			for ( int j = 0; j < i8n_months.Length; j++ )
 			{
 				sunscapeXML.SelectSingleNode("/Sunscape/i8n/month/month_" + (j + 1)).InnerText = i8n_months[j];
 			}
